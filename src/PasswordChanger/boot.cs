@@ -22,7 +22,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 	private TabPage pguMain;
 	private global::System.Windows.Forms.TabPage tabSetting;
 	private GroupBox grpUser;
-	private global::System.Windows.Forms.TextBox txtUserID;
+	internal global::System.Windows.Forms.TextBox txtUserID;
 
 	private global::System.Windows.Forms.Label lblUserID;
 
@@ -170,6 +170,13 @@ internal sealed class ProgramHost {
 	public ProgramHost()
 	{
 	}
+
+	[STAThread]
+	public static void Main()
+	{
+		Application.EnableVisualStyles();
+		Application.Run(new MainForm());
+	}
 }
 internal sealed partial class AppPaths
 {
@@ -177,7 +184,7 @@ internal sealed partial class AppPaths
 	public AppPaths()
 	{
 	}
-	public static readonly string ExecutableDirectory = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+	public static readonly string ExecutableDirectory = System.AppDomain.CurrentDomain.BaseDirectory;
 
 	public sealed class PrimaryStrings
 	{
@@ -227,7 +234,7 @@ internal sealed partial class AppPaths
 		public AppConfigHolder()
 		{
 		}
-		public static readonly String ModuleDirectory = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+		public static readonly String ModuleDirectory = System.AppDomain.CurrentDomain.BaseDirectory;
 	}
 }
 

@@ -1,0 +1,23 @@
+internal sealed partial class AppPaths
+{
+	public sealed class AppConfig
+	{
+	}
+}
+
+internal sealed partial class EntryCollection
+{
+	private enum ObjType
+	{
+		Reference,
+		ClosedByte
+	}
+
+	private sealed partial class ValueEntry
+	{
+		private void setValueObj(object ByteObject)
+		{
+			m_ByteObj = ByteObject;
+		}
+	}
+}
