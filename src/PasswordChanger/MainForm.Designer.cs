@@ -237,7 +237,7 @@ public sealed partial class MainForm
 		this.DocsLink.Location = new Point(110, 226);
 		this.DocsLink.Size = new Size(296, 20);
 		this.DocsLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.DocsLink_LinkClicked);
-		this.LicenseLabel.Text = "Uses MySql.Data: GPL-2.0 with the Universal FOSS Exception.";
+		this.LicenseLabel.Text = "MySql.Data: GPL-2.0 with FOSS Exception";
 		this.LicenseLabel.Location = new Point(10, 248);
 		this.LicenseLabel.Size = new Size(310, 20);
 		this.cmdCredits.Text = "Credits";

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Net;
@@ -126,13 +127,28 @@ public sealed partial class MainForm
 		MessageBox.Show(AppPaths.PrimaryStrings.PrimaryText + " " + AppPaths.PrimaryStrings.SecondaryText + Environment.NewLine + "MySQL connection: MySql.Data (Oracle)" + Environment.NewLine + "Windows Forms on Linux: Mono", "Credits");
 	}
 
+	/// <summary>
+	/// Buka alamat di browser; Mono di Linux bisa gagal membukanya sendiri, maka lewat xdg-open
+	/// </summary>
+	private static void OpenAddress(string address)
+	{
+		try
+		{
+			Process.Start(address);
+		}
+		catch (Win32Exception)
+		{
+			Process.Start("xdg-open", address);
+		}
+	}
+
 	private void HomeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
-		Process.Start(UrlTextBox.Text);
+		OpenAddress(UrlTextBox.Text);
 	}
 
 	private void DocsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
-		Process.Start(DocsLink.Text);
+		OpenAddress(DocsLink.Text);
 	}
 }

@@ -31,6 +31,7 @@ internal static partial class StringDecoder
 				Decompress(Scrambler.Scramble(m_ByteKeyBytes, m_Reader.ReadBytes(m_Reader.ReadInt32())), 0, abyBuf);
 				text = Encoding.UTF8.GetString(abyBuf);
 				m_strCache.Insert(id, text);
+				break;
 			}
 		}
 		return text;
