@@ -518,7 +518,7 @@ internal sealed class CryptoHelper
 	public static void EncryptFile(string sourcefile, string destinationfile)
 	{
 		FileStream input = new FileStream(sourcefile, FileMode.Open, FileAccess.Read);
-		FileStream output = new FileStream(destinationfile, FileMode.OpenOrCreate, FileAccess.Write);
+		FileStream output = new FileStream(destinationfile, FileMode.Create, FileAccess.Write);
 
 		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 
@@ -600,7 +600,7 @@ internal sealed class CryptoHelper
 	public static void DecryptFile(string sourcefile, string destinationfile)
 	{
 		FileStream input = new FileStream(sourcefile, FileMode.Open, FileAccess.Read);
-		FileStream output = new FileStream(destinationfile, FileMode.OpenOrCreate, FileAccess.Write);
+		FileStream output = new FileStream(destinationfile, FileMode.Create, FileAccess.Write);
 
 		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 

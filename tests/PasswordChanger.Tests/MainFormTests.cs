@@ -86,6 +86,10 @@ public class MainFormTests
 		CryptoHelper.DecryptFile(encrypted, decrypted);
 		Assert.DoesNotContain("secret", File.ReadAllText(encrypted));
 		Assert.Equal(File.ReadAllText(plain), File.ReadAllText(decrypted));
+		File.WriteAllText(plain, "PASSWORD=x");
+		CryptoHelper.EncryptFile(plain, encrypted);
+		CryptoHelper.DecryptFile(encrypted, decrypted);
+		Assert.Equal("PASSWORD=x", File.ReadAllText(decrypted));
 	}
 
 	[Fact]
