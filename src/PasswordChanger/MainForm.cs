@@ -22,15 +22,15 @@ public sealed partial class MainForm
 			ShowStatus(ex.Message, Resources2.GetWarningBitmap());
 			SettingsFile.SaveSettings();
 		}
-		txtHost.Text = AppPaths.SettingValues.FirstSetting;
-		txtPort.Text = AppPaths.SettingValues.SecondSetting;
-		txtUserID.Text = AppPaths.SettingValues.ThirdSetting;
-		txtPassword.Text = AppPaths.SettingValues.SecretSetting;
+		txtHost.Text = AppPaths.SettingValues.Host;
+		txtPort.Text = AppPaths.SettingValues.Port;
+		txtUserID.Text = AppPaths.SettingValues.UserID;
+		txtPassword.Text = AppPaths.SettingValues.Password;
 
-		this.Text = AppPaths.PrimaryStrings.PrimaryText;
-		TitleTextBox.Text = AppPaths.PrimaryStrings.PrimaryText;
-		InfoLabel.Text = "Version " + AppPaths.PrimaryStrings.SecondaryText;
-		DescriptionLabel.Text = AppPaths.PrimaryStrings.TertiaryText;
+		this.Text = AppPaths.PrimaryStrings.Title;
+		TitleTextBox.Text = AppPaths.PrimaryStrings.Title;
+		InfoLabel.Text = "Version " + AppPaths.PrimaryStrings.Version;
+		DescriptionLabel.Text = AppPaths.PrimaryStrings.Description;
 		NotesTextBox.Text = AppPaths.HeaderStrings.HeaderText + Environment.NewLine + AppPaths.HeaderStrings.FooterText;
 		KeyTextBox.Text = StringDecoder.DecodeString(1613990721);
 		ValueTextBox.Text = AppPaths.ExecutableDirectory;
@@ -59,7 +59,7 @@ public sealed partial class MainForm
 		csb.Port = Convert.ToUInt32(txtPort.Text);
 		csb.UserID = txtUserID.Text;
 		csb.Password = txtPassword.Text;
-		csb.Database = AppPaths.SettingValues.FourthSetting;
+		csb.Database = AppPaths.SettingValues.Database;
 		csb.CharacterSet = "utf8mb4";
 		csb.Pooling = false;
 		return csb.ConnectionString;
@@ -108,10 +108,10 @@ public sealed partial class MainForm
 
 	private void cmdSaveSetting_Click(object sender, EventArgs e)
 	{
-		AppPaths.SettingValues.FirstSetting = txtHost.Text;
-		AppPaths.SettingValues.SecondSetting = txtPort.Text;
-		AppPaths.SettingValues.ThirdSetting = txtUserID.Text;
-		AppPaths.SettingValues.SecretSetting = txtPassword.Text;
+		AppPaths.SettingValues.Host = txtHost.Text;
+		AppPaths.SettingValues.Port = txtPort.Text;
+		AppPaths.SettingValues.UserID = txtUserID.Text;
+		AppPaths.SettingValues.Password = txtPassword.Text;
 		SettingsFile.SaveSettings();
 		ShowStatus("Saved to " + System.IO.Path.Combine(AppPaths.ExecutableDirectory, StringDecoder.DecodeString(1613990721)), Resources2.GetInfoBitmap());
 	}
@@ -124,7 +124,7 @@ public sealed partial class MainForm
 
 	private void cmdCredits_Click(object sender, EventArgs e)
 	{
-		MessageBox.Show(AppPaths.PrimaryStrings.PrimaryText + " " + AppPaths.PrimaryStrings.SecondaryText + Environment.NewLine + "MySQL connection: MySql.Data (Oracle)" + Environment.NewLine + "Windows Forms on Linux: Mono", "Credits");
+		MessageBox.Show(AppPaths.PrimaryStrings.Title + " " + AppPaths.PrimaryStrings.Version + Environment.NewLine + "MySQL connection: MySql.Data (Oracle)" + Environment.NewLine + "Windows Forms on Linux: Mono", "Credits");
 	}
 
 	/// <summary>

@@ -192,11 +192,11 @@ internal sealed partial class AppPaths
 		public PrimaryStrings()
 		{
 		}
-		public static string PrimaryText = StringDecoder.DecodeString(1613993781);
+		public static string Title = StringDecoder.DecodeString(1613993781);
 
-		public static string SecondaryText = StringDecoder.DecodeString(1613993750);
+		public static string Version = StringDecoder.DecodeString(1613993750);
 
-		public static string TertiaryText = StringDecoder.DecodeString(1613993740);
+		public static string Description = StringDecoder.DecodeString(1613993740);
 	}
 
 	public sealed class HeaderStrings
@@ -216,15 +216,15 @@ internal sealed partial class AppPaths
 		public SettingValues()
 		{
 		}
-		public static string FirstSetting = StringDecoder.DecodeString(1613993602);
+		public static string Host = StringDecoder.DecodeString(1613993602);
 
-		public static string SecondSetting = StringDecoder.DecodeString(1613993586);
+		public static string Port = StringDecoder.DecodeString(1613993586);
 
-		public static string ThirdSetting = StringDecoder.DecodeString(1613992525);
+		public static string UserID = StringDecoder.DecodeString(1613992525);
 
-		public static string FourthSetting = StringDecoder.DecodeString(1613993577);
+		public static string Database = StringDecoder.DecodeString(1613993577);
 
-		public static string SecretSetting = StringDecoder.DecodeString(1613993564);
+		public static string Password = StringDecoder.DecodeString(1613993564);
 	}
 
 	public sealed class AppConfigHolder
@@ -412,23 +412,23 @@ internal sealed class SettingsFile
 
 				if ((SettingString.Equals(StringDecoder.DecodeString(1613990639))))
 				{
-					AppPaths.SettingValues.FirstSetting = SettingValue;
+					AppPaths.SettingValues.Host = SettingValue;
 				}
 				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990622))))
 				{
-					AppPaths.SettingValues.SecondSetting = SettingValue;
+					AppPaths.SettingValues.Port = SettingValue;
 				}
 				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990611))))
 				{
-					AppPaths.SettingValues.ThirdSetting = SettingValue;
+					AppPaths.SettingValues.UserID = SettingValue;
 				}
 				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990596))))
 				{
-					AppPaths.SettingValues.FourthSetting = SettingValue;
+					AppPaths.SettingValues.Database = SettingValue;
 				}
 				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990585))))
 				{
-					AppPaths.SettingValues.SecretSetting = CryptoHelper.DecryptString(SettingValue);
+					AppPaths.SettingValues.Password = CryptoHelper.DecryptString(SettingValue);
 				}
 			}
 		}
@@ -449,13 +449,13 @@ internal sealed class SettingsFile
 
 		sw.WriteLine(StringDecoder.DecodeString(1613990444));
 
-		sw.WriteLine(StringDecoder.DecodeString(1613990392) + AppPaths.SettingValues.FirstSetting);
-		sw.WriteLine(StringDecoder.DecodeString(1613990374) + AppPaths.SettingValues.SecondSetting);
+		sw.WriteLine(StringDecoder.DecodeString(1613990392) + AppPaths.SettingValues.Host);
+		sw.WriteLine(StringDecoder.DecodeString(1613990374) + AppPaths.SettingValues.Port);
 
-		sw.WriteLine(StringDecoder.DecodeString(1613990358) + AppPaths.SettingValues.ThirdSetting);
-		sw.WriteLine(StringDecoder.DecodeString(1613990342) + AppPaths.SettingValues.FourthSetting);
+		sw.WriteLine(StringDecoder.DecodeString(1613990358) + AppPaths.SettingValues.UserID);
+		sw.WriteLine(StringDecoder.DecodeString(1613990342) + AppPaths.SettingValues.Database);
 
-		sw.WriteLine(StringDecoder.DecodeString(1613990326) + CryptoHelper.EncryptString(AppPaths.SettingValues.SecretSetting));
+		sw.WriteLine(StringDecoder.DecodeString(1613990326) + CryptoHelper.EncryptString(AppPaths.SettingValues.Password));
 		sw.WriteLine(string.Empty);
 		sw.Close();
 	}

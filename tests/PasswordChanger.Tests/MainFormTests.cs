@@ -68,7 +68,7 @@ public class MainFormTests
 			Assert.Equal(string.Empty, Get<TextBox>(form, "txtHost").Text + Get<TextBox>(form, "txtPort").Text);
 		}
 		Assert.DoesNotContain("s3cret-pass", File.ReadAllText(SettingsPath));
-		AppPaths.SettingValues.FirstSetting = AppPaths.SettingValues.SecondSetting = AppPaths.SettingValues.SecretSetting = null;
+		AppPaths.SettingValues.Host = AppPaths.SettingValues.Port = AppPaths.SettingValues.Password = null;
 		using (MainForm form = Start())
 		{
 			Assert.Equal("db.example", Get<TextBox>(form, "txtHost").Text);
