@@ -470,7 +470,7 @@ internal sealed class CryptoHelper
 	}
 
 
-	private static string keyDES = StringDecoder.DecodeString(1613990306);
+	private static string passphrase = StringDecoder.DecodeString(1613990306);
 
 	/// <summary>
 	/// Encrypt dari byte[] ke byte[]
@@ -483,16 +483,15 @@ internal sealed class CryptoHelper
 	{
 		MemoryStream ms = new MemoryStream();
 
-		Rijndael DES = Rijndael.Create();
-		DES.Key = key;
-		DES.IV = iv;
+		Rijndael rijndael = Rijndael.Create();
+		rijndael.Key = key;
+		rijndael.IV = iv;
 
-		CryptoStream encStream = new CryptoStream(ms, DES.CreateEncryptor(), CryptoStreamMode.Write);
+		CryptoStream encStream = new CryptoStream(ms, rijndael.CreateEncryptor(), CryptoStreamMode.Write);
 		encStream.Write(plain, 0, plain.Length);
 		encStream.Close();
 
-		byte[] encrypted = ms.ToArray();
-		return encrypted;
+		return ms.ToArray();
 	}
 
 	/// <summary>
@@ -504,7 +503,7 @@ internal sealed class CryptoHelper
 	{
 		byte[] plain = Encoding.Unicode.GetBytes(plainString);
 
-		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
+		PasswordDeriveBytes pwd = new PasswordDeriveBytes(passphrase, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 
 		byte[] encrypted = EncryptBytesWithKey(plain, pwd.GetBytes(256 / 8), pwd.GetBytes(128 / 8));
 		return Convert.ToBase64String(encrypted);
@@ -520,24 +519,24 @@ internal sealed class CryptoHelper
 		FileStream input = new FileStream(sourcefile, FileMode.Open, FileAccess.Read);
 		FileStream output = new FileStream(destinationfile, FileMode.Create, FileAccess.Write);
 
-		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
+		PasswordDeriveBytes pwd = new PasswordDeriveBytes(passphrase, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 
-		Rijndael DES = Rijndael.Create();
-		DES.Key = pwd.GetBytes(256 / 8);
-		DES.IV = pwd.GetBytes(128 / 8);
+		Rijndael rijndael = Rijndael.Create();
+		rijndael.Key = pwd.GetBytes(256 / 8);
+		rijndael.IV = pwd.GetBytes(128 / 8);
 
-		CryptoStream encStream = new CryptoStream(output, DES.CreateEncryptor(), CryptoStreamMode.Write);
+		CryptoStream encStream = new CryptoStream(output, rijndael.CreateEncryptor(), CryptoStreamMode.Write);
 
 		int bufferLen = 4096;
 		byte[] buffer = new byte[bufferLen];
-		int bytesRead = default(int);
+		int bytesRead = 0;
 
 		do
 		{
 			bytesRead = input.Read(buffer, 0, bufferLen);
 			encStream.Write(buffer, 0, bytesRead);
 
-		} while (!(bytesRead == 0));
+		} while (bytesRead != 0);
 
 		encStream.Close();
 		input.Close();
@@ -554,16 +553,15 @@ internal sealed class CryptoHelper
 	{
 		MemoryStream ms = new MemoryStream();
 
-		Rijndael DES = Rijndael.Create();
-		DES.Key = key;
-		DES.IV = iv;
+		Rijndael rijndael = Rijndael.Create();
+		rijndael.Key = key;
+		rijndael.IV = iv;
 
-		CryptoStream decStream = new CryptoStream(ms, DES.CreateDecryptor(), CryptoStreamMode.Write);
+		CryptoStream decStream = new CryptoStream(ms, rijndael.CreateDecryptor(), CryptoStreamMode.Write);
 		decStream.Write(encrypted, 0, encrypted.Length);
 		decStream.Close();
 
-		byte[] plain = ms.ToArray();
-		return plain;
+		return ms.ToArray();
 	}
 
 	/// <summary>
@@ -575,7 +573,7 @@ internal sealed class CryptoHelper
 	{
 		byte[] encrypted = Convert.FromBase64String(encryptedString);
 
-		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
+		PasswordDeriveBytes pwd = new PasswordDeriveBytes(passphrase, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 
 		byte[] plain = DecryptBytesWithKey(encrypted, pwd.GetBytes(256 / 8), pwd.GetBytes(128 / 8));
 		return Encoding.Unicode.GetString(plain);
@@ -586,9 +584,9 @@ internal sealed class CryptoHelper
 	/// </summary>
 	/// <param name="encrypted">byte[]</param>
 	/// <returns>Decrypted byte[]</returns>
-	public static byte[] EncryptBytes(byte[] encrypted)
+	public static byte[] DecryptBytes(byte[] encrypted)
 	{
-		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
+		PasswordDeriveBytes pwd = new PasswordDeriveBytes(passphrase, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 		return DecryptBytesWithKey(encrypted, pwd.GetBytes(256 / 8), pwd.GetBytes(128 / 8));
 	}
 
@@ -602,26 +600,26 @@ internal sealed class CryptoHelper
 		FileStream input = new FileStream(sourcefile, FileMode.Open, FileAccess.Read);
 		FileStream output = new FileStream(destinationfile, FileMode.Create, FileAccess.Write);
 
-		PasswordDeriveBytes pwd = new PasswordDeriveBytes(keyDES, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
+		PasswordDeriveBytes pwd = new PasswordDeriveBytes(passphrase, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
 
-		Rijndael DES = Rijndael.Create();
-		DES.Key = pwd.GetBytes(256 / 8);
-		DES.IV = pwd.GetBytes(128 / 8);
+		Rijndael rijndael = Rijndael.Create();
+		rijndael.Key = pwd.GetBytes(256 / 8);
+		rijndael.IV = pwd.GetBytes(128 / 8);
 
-		CryptoStream encStream = new CryptoStream(output, DES.CreateDecryptor(), CryptoStreamMode.Write);
+		CryptoStream decStream = new CryptoStream(output, rijndael.CreateDecryptor(), CryptoStreamMode.Write);
 
 		int bufferLen = 4096;
 		byte[] buffer = new byte[bufferLen];
-		int bytesRead = default(int);
+		int bytesRead = 0;
 
 		do
 		{
 			bytesRead = input.Read(buffer, 0, bufferLen);
-			encStream.Write(buffer, 0, bytesRead);
+			decStream.Write(buffer, 0, bytesRead);
 
-		} while (!(bytesRead == 0));
+		} while (bytesRead != 0);
 
-		encStream.Close();
+		decStream.Close();
 		input.Close();
 	}
 
