@@ -16,19 +16,19 @@ internal static partial class StringDecoder
 		if (m_Reader == null)
 		{
 			m_Reader = new BinaryStreamReader(typeof(StringDecoder).Assembly.GetManifestResourceStream("PasswordChanger.Strings"));
-			m_OffsetKeyOffsetCount = m_Reader.ReadInt16();
-			m_ByteKeyBytes = m_Reader.ReadBytes(m_OffsetKeyOffsetCount);
-			m_KeyOffsetCount = m_Reader.ReadInt32();
-			m_KeyOffset = m_Reader.ReadBytes(m_KeyOffsetCount * 8);
-			m_cacheIndex = (int)m_Reader.GetStream().Position;
+			m_KeyLength = m_Reader.ReadInt16();
+			m_KeyBytes = m_Reader.ReadBytes(m_KeyLength);
+			m_EntryCount = m_Reader.ReadInt32();
+			m_IdOffsets = m_Reader.ReadBytes(m_EntryCount * 8);
+			m_DataStart = (int)m_Reader.GetStream().Position;
 		}
-		for (int i = 0; i < m_KeyOffset.Length; i += 8)
+		for (int i = 0; i < m_IdOffsets.Length; i += 8)
 		{
-			if (BitConverter.ToInt32(m_KeyOffset, i) == id)
+			if (BitConverter.ToInt32(m_IdOffsets, i) == id)
 			{
-				m_Reader.GetStream().Position = m_cacheIndex + BitConverter.ToInt32(m_KeyOffset, i + 4);
+				m_Reader.GetStream().Position = m_DataStart + BitConverter.ToInt32(m_IdOffsets, i + 4);
 				byte[] abyBuf = new byte[m_Reader.ReadInt32()];
-				Decompress(Scrambler.Scramble(m_ByteKeyBytes, m_Reader.ReadBytes(m_Reader.ReadInt32())), 0, abyBuf);
+				Decompress(Scrambler.Scramble(m_KeyBytes, m_Reader.ReadBytes(m_Reader.ReadInt32())), 0, abyBuf);
 				text = Encoding.UTF8.GetString(abyBuf);
 				m_strCache.Insert(id, text);
 				break;

@@ -657,19 +657,19 @@ internal static partial class StringDecoder
 
 	private static BinaryStreamReader m_Reader;
 
-	private static int m_cacheIndex;
+	private static int m_DataStart;
 
 	private static Status m_Status;
 
-	private static byte[] m_ByteKeyBytes;
+	private static byte[] m_KeyBytes;
 
-	private static short m_OffsetKeyOffsetCount;
+	private static short m_KeyLength;
 
-	private static int m_KeyOffsetCount;
+	private static int m_EntryCount;
 
 	private static int m_StringCount;
 
-	private static byte[] m_KeyOffset;
+	private static byte[] m_IdOffsets;
 
 	private static StringTable m_strCache;
 
@@ -720,34 +720,34 @@ internal static partial class StringDecoder
 
 	private static void Decompress(byte[] abyData, int iOfs, byte[] abyBuf)
 	{
-		int particle = 0;
-		int dwSwing = 0;
-		int shu = 0x80;
+		int outPos = 0;
+		int flags = 0;
+		int mask = 0x80;
 		int buflen = abyBuf.Length;
-		while (particle < buflen)
+		while (outPos < buflen)
 		{
-			if ((shu <<= 1) == 0x100)
+			if ((mask <<= 1) == 0x100)
 			{
-				shu = 1;
-				dwSwing = abyData[(iOfs++)];
+				mask = 1;
+				flags = abyData[(iOfs++)];
 			}
-			if ((dwSwing & shu) != 0)
+			if ((flags & mask) != 0)
 			{
-				int num = (abyData[iOfs] >> 2) + 3;
-				int num2 = ((int)abyData[iOfs] << 8 | (int)abyData[iOfs + 1]) & 0x3FF;
+				int length = (abyData[iOfs] >> 2) + 3;
+				int distance = (abyData[iOfs] << 8 | abyData[iOfs + 1]) & 0x3FF;
 				iOfs += 2;
-				int num3 = particle - num2;
-				if (num3 < 0)
+				int source = outPos - distance;
+				if (source < 0)
 				{
 					return;
 				}
-				for (; --num >= 0 && particle < buflen; abyBuf[(particle++)] = abyBuf[(num3++)])
+				for (; --length >= 0 && outPos < buflen; abyBuf[(outPos++)] = abyBuf[(source++)])
 				{
 				}
 			}
 			else
 			{
-				abyBuf[(particle++)] = abyData[(iOfs++)];
+				abyBuf[(outPos++)] = abyData[(iOfs++)];
 			}
 		}
 	}
@@ -893,70 +893,70 @@ internal static partial class StringDecoder
 	private sealed class BinaryStreamReader
 	{
 
-		private System.IO.Stream boI;
+		private System.IO.Stream m_Stream;
 
-		private byte[] blS;
+		private byte[] m_Buffer;
 
 		public BinaryStreamReader(System.IO.Stream s)
 		{
-			boI = s;
-			blS = new byte[2 << 1];
+			m_Stream = s;
+			m_Buffer = new byte[4];
 		}
 		public Stream GetStream()
 		{
-			return boI;
+			return m_Stream;
 		}
 
 		public short ReadInt16()
 		{
-			Fill(1 + 1);
-			return (short)(blS[0] | blS[1] << 0x08);
+			Fill(2);
+			return (short)(m_Buffer[0] | m_Buffer[1] << 8);
 		}
 
 		public int ReadInt32()
 		{
-			Fill(1 << 2);
-			return blS[0] | (blS[1] << (4 << 1)) | (blS[2] << 16) | (blS[3] << 24);
+			Fill(4);
+			return m_Buffer[0] | (m_Buffer[1] << 8) | (m_Buffer[2] << 16) | (m_Buffer[3] << 24);
 		}
 
-		public byte[] ReadBytes(int iPos)
+		public byte[] ReadBytes(int count)
 		{
-			if (iPos < 0) throw new ArgumentOutOfRangeException();
-			byte[] bts = new byte[iPos];
-			int di = 0;
+			if (count < 0) throw new ArgumentOutOfRangeException();
+			byte[] bytes = new byte[count];
+			int total = 0;
 			do
 			{
-				int ss = boI.Read(bts, di, iPos);
-				if (ss == 0) break;
-				di += ss; iPos -= ss;
-			} while (iPos > 0);
-			if (di != bts.Length)
+				int read = m_Stream.Read(bytes, total, count);
+				if (read == 0) break;
+				total += read; count -= read;
+			} while (count > 0);
+			if (total != bytes.Length)
 			{
-				byte[] ByType = new byte[di];
-				System.Buffer.BlockCopy(bts, 0, ByType, 0, di);
-				bts = ByType;
+				byte[] shorter = new byte[total];
+				System.Buffer.BlockCopy(bytes, 0, shorter, 0, total);
+				bytes = shorter;
 			}
-			return bts;
+			return bytes;
 		}
 
 		private void Fill(int count)
 		{
 			int off = 0;
 			int num = 0;
-			if (count == (1))
+			if (count == 1)
 			{
-				num = boI.ReadByte();
+				num = m_Stream.ReadByte();
 				if (num == -1)
 				{
 					EndOfStream();
 				}
-				blS[off] = (byte)num;
+				m_Buffer[off] = (byte)num;
 			}
 			else
 			{
 				do
 				{
-					num = boI.Read(blS, off, count - off);
+					num = m_Stream.Read(m_Buffer, off, count - off);
 					if (num == 0)
 					{
 						EndOfStream();
@@ -968,13 +968,13 @@ internal static partial class StringDecoder
 		}
 		public void CloseStream()
 		{
-			System.IO.Stream Obj = boI;
-			boI = null;
+			System.IO.Stream Obj = m_Stream;
+			m_Stream = null;
 			if (Obj != null)
 			{
 				Obj.Close();
 			}
-			blS = null;
+			m_Buffer = null;
 		}
 
 		private void EndOfStream()
