@@ -396,7 +396,7 @@ internal sealed class SettingsFile
 		}
 
 		System.IO.StreamReader sr = new System.IO.StreamReader(PathFile);
-		while (sr.Peek() >= 0L)
+		while (sr.Peek() >= 0)
 		{
 			string ListData = sr.ReadLine().Trim();
 			if (ListData.Length == 0 || ListData.Substring(0, 1) == StringDecoder.DecodeString(1613990655) || ListData.IndexOf(StringDecoder.DecodeString(1613990647)) < 0)
@@ -410,23 +410,23 @@ internal sealed class SettingsFile
 				string SettingValue = splitArray[1].Trim();
 
 
-				if ((SettingString.Equals(StringDecoder.DecodeString(1613990639))))
+				if (SettingString.Equals(StringDecoder.DecodeString(1613990639)))
 				{
 					AppPaths.SettingValues.Host = SettingValue;
 				}
-				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990622))))
+				else if (SettingString.Equals(StringDecoder.DecodeString(1613990622)))
 				{
 					AppPaths.SettingValues.Port = SettingValue;
 				}
-				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990611))))
+				else if (SettingString.Equals(StringDecoder.DecodeString(1613990611)))
 				{
 					AppPaths.SettingValues.UserID = SettingValue;
 				}
-				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990596))))
+				else if (SettingString.Equals(StringDecoder.DecodeString(1613990596)))
 				{
 					AppPaths.SettingValues.Database = SettingValue;
 				}
-				else if ((SettingString.Equals(StringDecoder.DecodeString(1613990585))))
+				else if (SettingString.Equals(StringDecoder.DecodeString(1613990585)))
 				{
 					AppPaths.SettingValues.Password = CryptoHelper.DecryptString(SettingValue);
 				}
