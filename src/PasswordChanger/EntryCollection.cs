@@ -1,10 +1,3 @@
-internal sealed partial class AppPaths
-{
-	public sealed class AppConfig
-	{
-	}
-}
-
 internal sealed partial class EntryCollection
 {
 	private enum ObjType

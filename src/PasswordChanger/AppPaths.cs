@@ -1,0 +1,6 @@
+internal sealed partial class AppPaths
+{
+	public sealed class AppConfig
+	{
+	}
+}
